@@ -21,6 +21,411 @@ namespace GeneXus.Programs {
          }
       }
 
+      public trn_act_actividad( )
+      {
+         context = new GxContext(  );
+         dsAFPrivado = context.GetDataStore("AFPrivado");
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+      }
+
+      public trn_act_actividad( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsAFPrivado = context.GetDataStore("AFPrivado");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      protected bool IsIns( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "INS")==0) ? true : false) ;
+      }
+
+      protected bool IsDlt( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "DLT")==0) ? true : false) ;
+      }
+
+      protected bool IsUpd( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "UPD")==0) ? true : false) ;
+      }
+
+      protected bool IsDsp( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? true : false) ;
+      }
+
+      public override void initialize_properties( )
+      {
+         // The objects are made once: the Ajax dispatcher sets the iparm fields after this call,
+         // and a later componentprepare must keep them.
+         if ( initialized == 0 )
+         {
+            createObjects();
+            initialize();
+            initialized = 1;
+         }
+         init_default_properties( ) ;
+      }
+
+      public override void webExecute( )
+      {
+         initialize_properties( ) ;
+         gxfirstwebparm = GetFirstPar( "TABL_ID");
+         gxfirstwebparm_bkp = gxfirstwebparm;
+         if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_19") == 0 )
+         {
+            A71TABL_ID = (long)(NumberUtil.Val( GetPar( "TABL_ID"), "."));
+            A122TARE_ID = (long)(NumberUtil.Val( GetPar( "TARE_ID"), "."));
+            setAjaxCallMode();
+            gxLoad_19( A71TABL_ID, A122TARE_ID) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_20") == 0 )
+         {
+            A131TARE_ACT_USUARIO = GetPar( "TARE_ACT_USUARIO");
+            n131TARE_ACT_USUARIO = false;
+            setAjaxCallMode();
+            gxLoad_20( A131TARE_ACT_USUARIO) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_21") == 0 )
+         {
+            A125TARE_PROYID = GetPar( "TARE_PROYID");
+            n125TARE_PROYID = false;
+            setAjaxCallMode();
+            gxLoad_21( A125TARE_PROYID) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_22") == 0 )
+         {
+            A71TABL_ID = (long)(NumberUtil.Val( GetPar( "TABL_ID"), "."));
+            A123TARE_ESTADO = (long)(NumberUtil.Val( GetPar( "TARE_ESTADO"), "."));
+            n123TARE_ESTADO = false;
+            setAjaxCallMode();
+            gxLoad_22( A71TABL_ID, A123TARE_ESTADO) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_23") == 0 )
+         {
+            A579TARE_ACarCod = GetPar( "TARE_ACarCod");
+            n579TARE_ACarCod = false;
+            setAjaxCallMode();
+            gxLoad_23( A579TARE_ACarCod) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_24") == 0 )
+         {
+            A131TARE_ACT_USUARIO = GetPar( "TARE_ACT_USUARIO");
+            n131TARE_ACT_USUARIO = false;
+            setAjaxCallMode();
+            gxLoad_24( A131TARE_ACT_USUARIO) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "dyncomponent") == 0 )
+         {
+            setAjaxEventMode();
+            nDynComponent = 1;
+            sCompPrefix = GetPar( "sCompPrefix");
+            sSFPrefix = GetPar( "sSFPrefix");
+            A71TABL_ID = (long)(NumberUtil.Val( GetPar( "TABL_ID"), "."));
+            AV9TARE_ID = (long)(NumberUtil.Val( GetPar( "TARE_ID"), "."));
+            AV7TARE_ACT_ID = (long)(NumberUtil.Val( GetPar( "TARE_ACT_ID"), "."));
+            AV12nameobj = GetPar( "nameobj");
+            Gx_mode = GetPar( "Mode");
+            setjustcreated();
+            componentprepare(new Object[] {(string)sCompPrefix,(string)sSFPrefix,(long)A71TABL_ID,(long)AV9TARE_ID,(long)AV7TARE_ACT_ID,(string)AV12nameobj,(string)Gx_mode});
+            componentstart();
+            componentdraw();
+            return  ;
+         }
+         INITENV( ) ;
+         if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+         {
+            A71TABL_ID = (long)(NumberUtil.Val( gxfirstwebparm, "."));
+            AV9TARE_ID = (long)(NumberUtil.Val( GetPar( "TARE_ID"), "."));
+            AV7TARE_ACT_ID = (long)(NumberUtil.Val( GetPar( "TARE_ACT_ID"), "."));
+            AV12nameobj = GetPar( "nameobj");
+            Gx_mode = GetPar( "Mode");
+         }
+         wcpOA71TABL_ID = A71TABL_ID;
+         wcpOAV9TARE_ID = AV9TARE_ID;
+         wcpOAV7TARE_ACT_ID = AV7TARE_ACT_ID;
+         wcpOAV12nameobj = AV12nameobj;
+         wcpOGx_mode = Gx_mode;
+         standaloneStartupServer( ) ;
+         if ( GxWebError == 0 )
+         {
+            Process( ) ;
+         }
+         // A page that saved on its own (nUserReturn 1) is answered by the host, not drawn.
+         if ( ( GxWebError == 0 ) && ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) )
+         {
+            Draw( ) ;
+         }
+      }
+
+      public override void componentprepare( Object[] obj )
+      {
+         if ( initialized == 0 )
+         {
+            createObjects();
+            initialize();
+            initialized = 1;
+         }
+         sCompPrefix = (string)(obj[0]);
+         sSFPrefix = (string)(obj[1]);
+         sPrefix = sCompPrefix + sSFPrefix;
+         init_default_properties( ) ;
+         A71TABL_ID = Convert.ToInt64(obj[2]);
+         AssignAttri(sPrefix, false, "A71TABL_ID", StringUtil.LTrimStr( (decimal)(A71TABL_ID), 10, 0));
+         AV9TARE_ID = Convert.ToInt64(obj[3]);
+         AssignAttri(sPrefix, false, "AV9TARE_ID", StringUtil.LTrimStr( (decimal)(AV9TARE_ID), 10, 0));
+         AV7TARE_ACT_ID = Convert.ToInt64(obj[4]);
+         AssignAttri(sPrefix, false, "AV7TARE_ACT_ID", StringUtil.LTrimStr( (decimal)(AV7TARE_ACT_ID), 10, 0));
+         AV12nameobj = (string)(obj[5]);
+         AssignAttri(sPrefix, false, "AV12nameobj", AV12nameobj);
+         Gx_mode = (string)(obj[6]);
+         AssignAttri(sPrefix, false, "Gx_mode", Gx_mode);
+         sXEvt = cgiGet( "_EventName");
+         if ( ( StringUtil.Len( sPrefix) == 0 || StringUtil.StringSearch( sXEvt, sPrefix, 1) > 0 ) && ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
+         {
+            wcpOA71TABL_ID = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOA71TABL_ID"), ".", ","));
+            wcpOAV9TARE_ID = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9TARE_ID"), ".", ","));
+            wcpOAV7TARE_ACT_ID = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV7TARE_ACT_ID"), ".", ","));
+            wcpOAV12nameobj = cgiGet( sPrefix+"wcpOAV12nameobj");
+            wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");
+            // Parameters other than those it was drawn with make a new component: the post is not
+            // read into it.
+            if ( ( A71TABL_ID != wcpOA71TABL_ID ) || ( AV9TARE_ID != wcpOAV9TARE_ID ) || ( AV7TARE_ACT_ID != wcpOAV7TARE_ACT_ID ) || ( StringUtil.StrCmp(AV12nameobj, wcpOAV12nameobj) != 0 ) || ( StringUtil.StrCmp(Gx_mode, wcpOGx_mode) != 0 ) )
+            {
+               setjustcreated();
+            }
+         }
+         wcpOA71TABL_ID = A71TABL_ID;
+         wcpOAV9TARE_ID = AV9TARE_ID;
+         wcpOAV7TARE_ACT_ID = AV7TARE_ACT_ID;
+         wcpOAV12nameobj = AV12nameobj;
+         wcpOGx_mode = Gx_mode;
+      }
+
+      public override void componentstart( )
+      {
+         if ( nDoneStart == 0 )
+         {
+            BackMsgLst = context.GX_msglist;
+            context.GX_msglist = LclMsgLst;
+            standaloneStartupServer( ) ;
+            context.GX_msglist = BackMsgLst;
+         }
+      }
+
+      public override void componentprocess( string sPPrefix ,
+                                             string sPSFPrefix ,
+                                             string sCompEvt )
+      {
+         sCompPrefix = sPPrefix;
+         sSFPrefix = sPSFPrefix;
+         sPrefix = sCompPrefix + sSFPrefix;
+         init_default_properties( ) ;
+         componentstart( ) ;
+         sEvt = sCompEvt;
+         if ( GxWebError == 0 )
+         {
+            BackMsgLst = context.GX_msglist;
+            context.GX_msglist = LclMsgLst;
+            Process( ) ;
+            context.GX_msglist = BackMsgLst;
+         }
+      }
+
+      /// <summary>
+      /// The component's start, its event and its draw all queue into its own list, LclMsgLst,
+      /// which is saved into the component state here.
+      /// </summary>
+      public override void componentdraw( )
+      {
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         if ( GxWebError == 0 )
+         {
+            Draw( ) ;
+         }
+         SaveComponentMsgList(sPrefix);
+         context.GX_msglist = BackMsgLst;
+      }
+
+      protected void createObjects( )
+      {
+         dynTARE_ID = new GXCombobox();
+      }
+
+      protected void init_default_properties( )
+      {
+         divTablemain_Internalname = sPrefix+"TABLEMAIN";
+         divModal_dialog_Internalname = sPrefix+"MODAL_DIALOG";
+         divModal_content_Internalname = sPrefix+"MODAL_CONTENT";
+         divModal_header_Internalname = sPrefix+"MODAL_HEADER";
+         lblTxt_cabecera_Internalname = sPrefix+"TXT_CABECERA";
+         divModal_body_Internalname = sPrefix+"MODAL_BODY";
+         divTable1_Internalname = sPrefix+"TABLE1";
+         edtavModo_Internalname = sPrefix+"vMODO";
+         edtTABL_ID_Internalname = sPrefix+"TABL_ID";
+         edtTARE_ACT_ID_Internalname = sPrefix+"TARE_ACT_ID";
+         dynTARE_ID_Internalname = sPrefix+"TARE_ID";
+         imgprompt_122_Internalname = sPrefix+"PROMPT_122";
+         edtTARE_ACT_DESCRIPCION_Internalname = sPrefix+"TARE_ACT_DESCRIPCION";
+         edtTARE_ACT_HRA_INI_Internalname = sPrefix+"TARE_ACT_HRA_INI";
+         edtTARE_ACT_HRA_FIN_Internalname = sPrefix+"TARE_ACT_HRA_FIN";
+         divModal_footer_Internalname = sPrefix+"MODAL_FOOTER";
+         bttBtn_cancel_Internalname = sPrefix+"BTN_CANCEL";
+         bttBtn_enter_Internalname = sPrefix+"BTN_ENTER";
+         lblTxt_script_Internalname = sPrefix+"TXT_SCRIPT";
+         dynTARE_ID.Name = "TARE_ID";
+         dynTARE_ID.WebTags = "";
+         bttBtn_enter_Enabled = 1;
+         bttBtn_enter_Visible = 1;
+         bttBtn_cancel_Visible = 1;
+         edtTARE_ACT_HRA_FIN_Jsonclick = "";
+         edtTARE_ACT_HRA_FIN_Enabled = 1;
+         edtTARE_ACT_HRA_INI_Jsonclick = "";
+         edtTARE_ACT_HRA_INI_Enabled = 1;
+         edtTARE_ACT_DESCRIPCION_Enabled = 1;
+         imgprompt_122_Visible = 1;
+         dynTARE_ID_Jsonclick = "";
+         dynTARE_ID.Enabled = 1;
+         edtTARE_ACT_ID_Jsonclick = "";
+         edtTARE_ACT_ID_Enabled = 1;
+         edtTARE_ACT_ID_Visible = 1;
+         edtTABL_ID_Jsonclick = "";
+         edtTABL_ID_Enabled = 1;
+         edtTABL_ID_Visible = 1;
+         edtavModo_Jsonclick = "";
+         edtavModo_Enabled = 1;
+         edtavModo_Visible = 1;
+      }
+
+      protected void Draw( )
+      {
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         set_caption( ) ;
+         if ( StringUtil.Len( sPrefix) == 0 )
+         {
+            RenderHtmlHeaders( ) ;
+         }
+         RenderHtmlOpenForm( ) ;
+         GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, "Table");
+         GxWebStd.gx_div_start( context, divModal_dialog_Internalname, 1, "modal-dialog");
+         GxWebStd.gx_div_start( context, divModal_content_Internalname, 1, "modal-content");
+         GxWebStd.gx_div_start( context, divModal_header_Internalname, 1, "modal-header");
+         GxWebStd.gx_label_ctrl( context, lblTxt_cabecera_Internalname, lblTxt_cabecera_Caption, 1, "TextBlock", 1);
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_start( context, divModal_body_Internalname, 1, "modal-body");
+         GxWebStd.gx_div_start( context, divTable1_Internalname, 1, "Table");
+         ClassString = "Attribute";
+         StyleString = "";
+         GxWebStd.gx_single_line_edit( context, edtavModo_Internalname, StringUtil.RTrim( AV13modo), edtavModo_Visible, edtavModo_Enabled, ClassString);
+         GxWebStd.gx_single_line_edit( context, edtTABL_ID_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A71TABL_ID), 10, 0, ".", "")), edtTABL_ID_Visible, edtTABL_ID_Enabled, ClassString);
+         GxWebStd.gx_single_line_edit( context, edtTARE_ACT_ID_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A130TARE_ACT_ID), 10, 0, ".", "")), edtTARE_ACT_ID_Visible, edtTARE_ACT_ID_Enabled, ClassString);
+         context.WriteHtmlText( "<label for=\""+dynTARE_ID_Internalname+"\" class=\"AttributeLabel control-label\">"+"Tarea"+"</label>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dynTARE_ID, dynTARE_ID_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A122TARE_ID), 10, 0)), 1, dynTARE_ID.Enabled, ClassString);
+         dynTARE_ID.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A122TARE_ID), 10, 0));
+         sImgUrl = "prompt.gif";
+         GxWebStd.gx_bitmap( context, imgprompt_122_Internalname, sImgUrl, imgprompt_122_Link, imgprompt_122_Visible, "");
+         context.WriteHtmlText( "<label for=\""+edtTARE_ACT_DESCRIPCION_Internalname+"\" class=\"AttributeLabel control-label\">"+"Descripción"+"</label>") ;
+         GxWebStd.gx_html_textarea( context, edtTARE_ACT_DESCRIPCION_Internalname, A582TARE_ACT_DESCRIPCION, 1, edtTARE_ACT_DESCRIPCION_Enabled, ClassString);
+         context.WriteHtmlText( "<label for=\""+edtTARE_ACT_HRA_INI_Internalname+"\" class=\"AttributeLabel control-label\">"+"Hora de Inicio"+"</label>") ;
+         GxWebStd.gx_single_line_edit( context, edtTARE_ACT_HRA_INI_Internalname, context.localUtil.TToC( A132TARE_ACT_HRA_INI, 10, 5, 0, 3, "/", ":", " "), 1, edtTARE_ACT_HRA_INI_Enabled, ClassString);
+         context.WriteHtmlText( "<label for=\""+edtTARE_ACT_HRA_FIN_Internalname+"\" class=\"AttributeLabel control-label\">"+"Hora Fin"+"</label>") ;
+         GxWebStd.gx_single_line_edit( context, edtTARE_ACT_HRA_FIN_Internalname, context.localUtil.TToC( A134TARE_ACT_HRA_FIN, 10, 5, 0, 3, "/", ":", " "), 1, edtTARE_ACT_HRA_FIN_Enabled, ClassString);
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_start( context, divModal_footer_Internalname, 1, "modal-footer");
+         ClassString = "btn btn-default";
+         bttBtn_cancel_Jsonclick = "gx.evt.execEvt('"+sPrefix+"E\\'SALIR\\'.');";
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", bttBtn_cancel_Jsonclick, bttBtn_cancel_Visible, 1, ClassString);
+         ClassString = "btn btn-primary";
+         bttBtn_enter_Jsonclick = "gx.evt.execEvt('"+sPrefix+"EENTER.');";
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", bttBtn_enter_Jsonclick, bttBtn_enter_Visible, bttBtn_enter_Enabled, ClassString);
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_label_ctrl( context, lblTxt_script_Internalname, lblTxt_script_Caption, 1, "TextBlock", 1);
+         GxWebStd.gx_div_end( context);
+         RenderHtmlCloseForm0N26( ) ;
+      }
+
+      protected void define_styles( )
+      {
+      }
+
+      protected void include_jscripts( )
+      {
+      }
+
+      protected void dynload_actions( )
+      {
+         /* End function dynload_actions */
+      }
+
+      protected void InitAll0N26( )
+      {
+         A71TABL_ID = 0;
+         AssignAttri(sPrefix, false, "A71TABL_ID", StringUtil.LTrimStr( (decimal)(A71TABL_ID), 10, 0));
+         A122TARE_ID = 0;
+         AssignAttri(sPrefix, false, "A122TARE_ID", StringUtil.LTrimStr( (decimal)(A122TARE_ID), 10, 0));
+         A130TARE_ACT_ID = 0;
+         AssignAttri(sPrefix, false, "A130TARE_ACT_ID", StringUtil.LTrimStr( (decimal)(A130TARE_ACT_ID), 10, 0));
+         InitializeNonKey0N26( ) ;
+      }
+
+      protected void GXDLATARE_ID_data0N26( long A71TABL_ID ,
+                                            string AV13modo )
+      {
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         gxdynajaxctrlcodr.Add("0");
+         gxdynajaxctrldescr.Add("");
+         /* Using cursor T000N30 */
+         pr_default.execute(28, new Object[] {A71TABL_ID, AV13modo});
+         while ( (pr_default.getStatus(28) != 101) )
+         {
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T000N30_A122TARE_ID[0]), 10, 0, ".", "")));
+            gxdynajaxctrldescr.Add(T000N30_A598TARE_DESCRIPCION[0]);
+            pr_default.readNext(28);
+         }
+         pr_default.close(28);
+      }
+
+      protected void GXATARE_ID_html0N26( long A71TABL_ID ,
+                                          string AV13modo )
+      {
+         GXDLATARE_ID_data0N26( A71TABL_ID, AV13modo) ;
+         gxdynajaxindex = 1;
+         dynTARE_ID.removeAllItems();
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+         {
+            dynTARE_ID.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
+            gxdynajaxindex = (int)(gxdynajaxindex+1);
+         }
+         if ( dynTARE_ID.ItemCount > 0 )
+         {
+            A122TARE_ID = (long)(NumberUtil.Val( dynTARE_ID.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A122TARE_ID), 10, 0))), "."));
+            AssignAttri(sPrefix, false, "A122TARE_ID", StringUtil.LTrimStr( (decimal)(A122TARE_ID), 10, 0));
+         }
+      }
+
+      protected void E110N26( )
+      {
+         /* 'Salir' Routine */
+         returnInSub = false;
+         S112 ();
+         if (returnInSub) return;
+      }
+
       private short GxWebError ;
       private short nDynComponent ;
       private short gxcookieaux ;
@@ -474,6 +879,9 @@ namespace GeneXus.Programs {
       private long[] T000N29_A71TABL_ID ;
       private long[] T000N29_A122TARE_ID ;
       private long[] T000N29_A130TARE_ACT_ID ;
+      private long[] T000N30_A122TARE_ID ;
+      private string[] T000N30_A598TARE_DESCRIPCION ;
+      private bool[] T000N30_n598TARE_DESCRIPCION ;
       private msglist BackMsgLst ;
       private msglist LclMsgLst ;
       private IDataStoreProvider pr_afprivado ;
