@@ -129,7 +129,6 @@ namespace GeneXus.Data.NTier
 
    public enum GXType
    {
-      Int16,
       Int64,
       Char,
       VarChar,
@@ -219,7 +218,6 @@ namespace GeneXus.Data.NTier
    public interface IFieldSetter
    {
       void SetParameter( int id, long value );
-      void SetParameter( int id, short value );
       void SetParameter( int id, string value );
       void SetParameterDatetime( int id, DateTime value );
       void setNull( int id, GXType type );
@@ -288,11 +286,6 @@ namespace GeneXus.Data.NTier
       public void SetParameter( int id, long value )
       {
          cmd.Parameters[id - 1].Value = value;
-      }
-
-      public void SetParameter( int id, short value )
-      {
-         cmd.Parameters[id - 1].Value = (long)value;
       }
 
       public void SetParameter( int id, string value )
