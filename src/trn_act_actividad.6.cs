@@ -772,26 +772,6 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
           case 0 :
-             ((long[]) buf[0])[0] = rslt.getLong(1);
-             ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
-             ((bool[]) buf[2])[0] = rslt.wasNull(2);
-             ((string[]) buf[3])[0] = rslt.getString(3, 1);
-             ((bool[]) buf[4])[0] = rslt.wasNull(3);
-             ((string[]) buf[5])[0] = rslt.getVarchar(4);
-             ((bool[]) buf[6])[0] = rslt.wasNull(4);
-             ((DateTime[]) buf[7])[0] = rslt.getGXDateTime(5);
-             ((bool[]) buf[8])[0] = rslt.wasNull(5);
-             ((DateTime[]) buf[9])[0] = rslt.getGXDateTime(6);
-             ((bool[]) buf[10])[0] = rslt.wasNull(6);
-             ((string[]) buf[11])[0] = rslt.getString(7, 1);
-             ((bool[]) buf[12])[0] = rslt.wasNull(7);
-             ((string[]) buf[13])[0] = rslt.getVarchar(8);
-             ((bool[]) buf[14])[0] = rslt.wasNull(8);
-             ((long[]) buf[15])[0] = rslt.getLong(9);
-             ((long[]) buf[16])[0] = rslt.getLong(10);
-             ((string[]) buf[17])[0] = rslt.getString(11, 20);
-             ((bool[]) buf[18])[0] = rslt.wasNull(11);
-             return;
           case 1 :
              ((long[]) buf[0])[0] = rslt.getLong(1);
              ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
@@ -814,6 +794,8 @@ namespace GeneXus.Programs
              ((bool[]) buf[18])[0] = rslt.wasNull(11);
              return;
           case 2 :
+          case 9 :
+          case 21 :
              ((string[]) buf[0])[0] = rslt.getVarchar(1);
              ((bool[]) buf[1])[0] = rslt.wasNull(1);
              ((string[]) buf[2])[0] = rslt.getVarchar(2);
@@ -830,23 +812,30 @@ namespace GeneXus.Programs
              ((bool[]) buf[13])[0] = rslt.wasNull(7);
              return;
           case 3 :
+          case 12 :
+          case 24 :
              ((string[]) buf[0])[0] = rslt.getVarchar(1);
              ((bool[]) buf[1])[0] = rslt.wasNull(1);
              ((string[]) buf[2])[0] = rslt.getString(2, 10);
              ((bool[]) buf[3])[0] = rslt.wasNull(2);
              return;
           case 4 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             return;
           case 5 :
+          case 10 :
+          case 11 :
+          case 22 :
+          case 23 :
              ((string[]) buf[0])[0] = rslt.getVarchar(1);
              ((bool[]) buf[1])[0] = rslt.wasNull(1);
              return;
           case 6 :
+          case 13 :
+          case 25 :
              ((string[]) buf[0])[0] = rslt.getVarchar(1);
              return;
           case 7 :
+          case 14 :
+          case 26 :
              ((string[]) buf[0])[0] = rslt.getVarchar(1);
              ((bool[]) buf[1])[0] = rslt.wasNull(1);
              ((string[]) buf[2])[0] = rslt.getVarchar(2);
@@ -908,107 +897,9 @@ namespace GeneXus.Programs
              ((string[]) buf[48])[0] = rslt.getString(27, 10);
              ((bool[]) buf[49])[0] = rslt.wasNull(27);
              return;
-          case 9 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             ((string[]) buf[2])[0] = rslt.getVarchar(2);
-             ((bool[]) buf[3])[0] = rslt.wasNull(2);
-             ((string[]) buf[4])[0] = rslt.getVarchar(3);
-             ((bool[]) buf[5])[0] = rslt.wasNull(3);
-             ((short[]) buf[6])[0] = rslt.getShort(4);
-             ((bool[]) buf[7])[0] = rslt.wasNull(4);
-             ((string[]) buf[8])[0] = rslt.getString(5, 1);
-             ((bool[]) buf[9])[0] = rslt.wasNull(5);
-             ((string[]) buf[10])[0] = rslt.getString(6, 20);
-             ((bool[]) buf[11])[0] = rslt.wasNull(6);
-             ((long[]) buf[12])[0] = rslt.getLong(7);
-             ((bool[]) buf[13])[0] = rslt.wasNull(7);
-             return;
-          case 10 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             return;
-          case 11 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             return;
-          case 12 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             ((string[]) buf[2])[0] = rslt.getString(2, 10);
-             ((bool[]) buf[3])[0] = rslt.wasNull(2);
-             return;
-          case 13 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             return;
-          case 14 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             ((string[]) buf[2])[0] = rslt.getVarchar(2);
-             ((bool[]) buf[3])[0] = rslt.wasNull(2);
-             ((string[]) buf[4])[0] = rslt.getVarchar(3);
-             ((bool[]) buf[5])[0] = rslt.wasNull(3);
-             ((string[]) buf[6])[0] = rslt.getVarchar(4);
-             ((bool[]) buf[7])[0] = rslt.wasNull(4);
-             return;
           case 15 :
-             ((long[]) buf[0])[0] = rslt.getLong(1);
-             ((long[]) buf[1])[0] = rslt.getLong(2);
-             ((long[]) buf[2])[0] = rslt.getLong(3);
-             return;
           case 16 :
-             ((long[]) buf[0])[0] = rslt.getLong(1);
-             ((long[]) buf[1])[0] = rslt.getLong(2);
-             ((long[]) buf[2])[0] = rslt.getLong(3);
-             return;
           case 17 :
-             ((long[]) buf[0])[0] = rslt.getLong(1);
-             ((long[]) buf[1])[0] = rslt.getLong(2);
-             ((long[]) buf[2])[0] = rslt.getLong(3);
-             return;
-          case 21 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             ((string[]) buf[2])[0] = rslt.getVarchar(2);
-             ((bool[]) buf[3])[0] = rslt.wasNull(2);
-             ((string[]) buf[4])[0] = rslt.getVarchar(3);
-             ((bool[]) buf[5])[0] = rslt.wasNull(3);
-             ((short[]) buf[6])[0] = rslt.getShort(4);
-             ((bool[]) buf[7])[0] = rslt.wasNull(4);
-             ((string[]) buf[8])[0] = rslt.getString(5, 1);
-             ((bool[]) buf[9])[0] = rslt.wasNull(5);
-             ((string[]) buf[10])[0] = rslt.getString(6, 20);
-             ((bool[]) buf[11])[0] = rslt.wasNull(6);
-             ((long[]) buf[12])[0] = rslt.getLong(7);
-             ((bool[]) buf[13])[0] = rslt.wasNull(7);
-             return;
-          case 22 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             return;
-          case 23 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             return;
-          case 24 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             ((string[]) buf[2])[0] = rslt.getString(2, 10);
-             ((bool[]) buf[3])[0] = rslt.wasNull(2);
-             return;
-          case 25 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             return;
-          case 26 :
-             ((string[]) buf[0])[0] = rslt.getVarchar(1);
-             ((bool[]) buf[1])[0] = rslt.wasNull(1);
-             ((string[]) buf[2])[0] = rslt.getVarchar(2);
-             ((bool[]) buf[3])[0] = rslt.wasNull(2);
-             ((string[]) buf[4])[0] = rslt.getVarchar(3);
-             ((bool[]) buf[5])[0] = rslt.wasNull(3);
-             ((string[]) buf[6])[0] = rslt.getVarchar(4);
-             ((bool[]) buf[7])[0] = rslt.wasNull(4);
-             return;
           case 27 :
              ((long[]) buf[0])[0] = rslt.getLong(1);
              ((long[]) buf[1])[0] = rslt.getLong(2);
@@ -1029,30 +920,34 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
           case 0 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             stmt.SetParameter(3, (long)parms[2]);
-             return;
           case 1 :
+          case 8 :
+          case 15 :
+          case 16 :
+          case 17 :
+          case 20 :
              stmt.SetParameter(1, (long)parms[0]);
              stmt.SetParameter(2, (long)parms[1]);
              stmt.SetParameter(3, (long)parms[2]);
              return;
           case 2 :
+          case 9 :
+          case 21 :
              stmt.SetParameter(1, (long)parms[0]);
              stmt.SetParameter(2, (long)parms[1]);
              return;
           case 3 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
           case 4 :
+          case 6 :
+          case 7 :
+          case 10 :
+          case 12 :
+          case 13 :
+          case 14 :
+          case 22 :
+          case 24 :
+          case 25 :
+          case 26 :
              if ( (bool)parms[0] )
              {
                 stmt.setNull( 1 , GXType.Char );
@@ -1063,56 +958,8 @@ namespace GeneXus.Programs
              }
              return;
           case 5 :
-             stmt.SetParameter(1, (long)parms[0]);
-             if ( (bool)parms[1] )
-             {
-                stmt.setNull( 2 , GXType.Int64 );
-             }
-             else
-             {
-                stmt.SetParameter(2, (long)parms[2]);
-             }
-             return;
-          case 6 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 7 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 8 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             stmt.SetParameter(3, (long)parms[2]);
-             return;
-          case 9 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             return;
-          case 10 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
           case 11 :
+          case 23 :
              stmt.SetParameter(1, (long)parms[0]);
              if ( (bool)parms[1] )
              {
@@ -1122,51 +969,6 @@ namespace GeneXus.Programs
              {
                 stmt.SetParameter(2, (long)parms[2]);
              }
-             return;
-          case 12 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 13 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 14 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 15 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             stmt.SetParameter(3, (long)parms[2]);
-             return;
-          case 16 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             stmt.SetParameter(3, (long)parms[2]);
-             return;
-          case 17 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             stmt.SetParameter(3, (long)parms[2]);
              return;
           case 18 :
              stmt.SetParameter(1, (long)parms[0]);
@@ -1305,66 +1107,6 @@ namespace GeneXus.Programs
              stmt.SetParameter(9, (long)parms[16]);
              stmt.SetParameter(10, (long)parms[17]);
              stmt.SetParameter(11, (long)parms[18]);
-             return;
-          case 20 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             stmt.SetParameter(3, (long)parms[2]);
-             return;
-          case 21 :
-             stmt.SetParameter(1, (long)parms[0]);
-             stmt.SetParameter(2, (long)parms[1]);
-             return;
-          case 22 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 23 :
-             stmt.SetParameter(1, (long)parms[0]);
-             if ( (bool)parms[1] )
-             {
-                stmt.setNull( 2 , GXType.Int64 );
-             }
-             else
-             {
-                stmt.SetParameter(2, (long)parms[2]);
-             }
-             return;
-          case 24 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 25 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
-             return;
-          case 26 :
-             if ( (bool)parms[0] )
-             {
-                stmt.setNull( 1 , GXType.Char );
-             }
-             else
-             {
-                stmt.SetParameter(1, (string)parms[1]);
-             }
              return;
           case 27 :
              stmt.SetParameter(1, (long)parms[0]);
