@@ -71,21 +71,27 @@ namespace GeneXus.Data
 
       public void Commit( )
       {
-         CloseReaders();
-         if ( transaction != null )
-         {
-            transaction.Commit();
-            transaction.Dispose();
-            transaction = null;
-         }
+         End( true );
       }
 
       public void Rollback( )
       {
+         End( false );
+      }
+
+      private void End( bool commit )
+      {
          CloseReaders();
          if ( transaction != null )
          {
-            transaction.Rollback();
+            if ( commit )
+            {
+               transaction.Commit();
+            }
+            else
+            {
+               transaction.Rollback();
+            }
             transaction.Dispose();
             transaction = null;
          }
