@@ -192,7 +192,7 @@ namespace GeneXus.Http
          }
          else
          {
-            GetType( ).GetMethod( handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic ).Invoke( this, null );
+            GetType( ).GetMethod( handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic )?.Invoke( this, null );
          }
          Dictionary<string, string> values = new Dictionary<string, string>();
          foreach ( Dictionary<string, string> p in Parms( meta.Substring( o ) ).Where( p => p.ContainsKey( "av" ) ) )
