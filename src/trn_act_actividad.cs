@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
 
       protected void InitAll0N26( )
       {
-         A71TABL_ID = 0;
+         A71TABL_ID = wcpOA71TABL_ID;
          AssignAttri(sPrefix, false, "A71TABL_ID", StringUtil.LTrimStr( (decimal)(A71TABL_ID), 10, 0));
          A122TARE_ID = 0;
          AssignAttri(sPrefix, false, "A122TARE_ID", StringUtil.LTrimStr( (decimal)(A122TARE_ID), 10, 0));

@@ -251,6 +251,9 @@ assign_properties_default( ) ;
 							AssignAttri(sPrefix, false, "A122TARE_ID", StringUtil.LTrimStr( (decimal)(A122TARE_ID), 10, 0));
 							A130TARE_ACT_ID = (long)(NumberUtil.Val( GetNextPar( ), "."));
 							AssignAttri(sPrefix, false, "A130TARE_ACT_ID", StringUtil.LTrimStr( (decimal)(A130TARE_ACT_ID), 10, 0));
+							AV9TARE_ID = A122TARE_ID;
+							AV7TARE_ACT_ID = A130TARE_ACT_ID;
+							GXATARE_ID_html0N26( A71TABL_ID, Gx_mode) ;
 							getEqualNoModal( ) ;
 							// Outside insert mode the key is replaced by the values the component
 							// was called with.

@@ -142,6 +142,8 @@ INSERT INTO CARGOS VALUES ('C1', 'Analista');";
          using Host h = NewHost( stored: true );
          string body = h.Get( query ).Body;
          Assert.Matches( "<textarea[^>]*name=\"TARE_ACT_DESCRIPCION\"[^>]*readonly[^>]*>Primera</textarea>", body );
+         Assert.Contains( "<option value=\"5\" selected>Migrar base</option>", body );
+         Assert.Equal( "1", Host.Fields( body )["TARE_ACT_ID"] );
          Assert.Matches( "<input type=\"button\" id=\"BTN_ENTER\"[^>]*style=\"display:none\"", body );
          Save( h, query, "TARE_ACT_DESCRIPCION", "No" );
          Assert.Equal( "1,5,1,Primera,A,S,jperez", Activities( h ) );
@@ -235,6 +237,13 @@ INSERT INTO CARGOS VALUES ('C1', 'Analista');";
          Assert.Contains( "W0010TARE_ACT_DESCRIPCION", answer.GetProperty( "html" ).GetString( ) );
          Assert.DoesNotContain( "history.back", body );
          Assert.Equal( "1,5,1,Desde el tablero,A,S,jperez", Activities( h ) );
+         form = Host.Fields( answer.GetProperty( "html" ).GetString( ) );
+         form["W0010TARE_ID"] = "5";
+         form["W0010TARE_ACT_DESCRIPCION"] = "Otra desde el tablero";
+         form["_EventName"] = "W0010EENTER.";
+         form["_CmpCtx"] = "W0010";
+         h.Post( "gxajaxEvt", form );
+         Assert.Equal( "1,5,1,Desde el tablero,A,S,jperez|1,5,2,Otra desde el tablero,A,S,jperez", Activities( h ) );
       }
    }
 }
