@@ -22,10 +22,10 @@ namespace GeneXus.Programs {
 		{
 			// wbGlbDoneStart stays 0 while E120N2 runs and is set to 1 afterwards, marking the
 			// start event as done.
-			this.context.wbGlbDoneStart = 0;
+			context.wbGlbDoneStart = 0;
 			E120N2 ();
-			this.context.wbGlbDoneStart = 1;
-assign_properties_default( ) ;
+			context.wbGlbDoneStart = 1;
+			assign_properties_default( ) ;
 			// nDoneStart makes Process call this method at most once for an embedded instance.
 			nDoneStart = 1;
 			if (AnyError == 0)
@@ -426,7 +426,7 @@ assign_properties_default( ) ;
 		/// </summary>
 		protected void AfterTrn( )
 		{
-			 if ( trnEnded == 1 )
+			if ( trnEnded == 1 )
 			{
 				/* Execute user event: E130N2 */
 				E130N2 ();

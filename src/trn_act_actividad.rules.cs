@@ -549,19 +549,15 @@ namespace GeneXus.Programs
 			A123TARE_ESTADO = T000N11_A123TARE_ESTADO[0];
 			n123TARE_ESTADO = T000N11_n123TARE_ESTADO[0];
 			GxWebStd.set_html_headers( context, 0, "", "");
-			AddString( "[[")
-			;
+			AddString( "[[");
 			// Priority is formatted with 1 digit and state with up to 10 digits, and each value is
 			// encoded as a JS string constant.
-			AddString( "\""+GXUtil.EncodeJSConstant( A598TARE_DESCRIPCION)+"\","+"\""+GXUtil.EncodeJSConstant( A593TARE_CLIENTE)+"\","+"\""+GXUtil.EncodeJSConstant( A627TARE_SOLICITADO)+"\","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A609TARE_PRIORIDAD), 1, 0, ".", "")))+"\","+"\""+GXUtil.EncodeJSConstant( A127TARE_EST_REG)+"\","+"\""+GXUtil.EncodeJSConstant( A125TARE_PROYID)+"\","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A123TARE_ESTADO), 10, 0, ".", "")))+"\"")
-			;
+			AddString( "\""+GXUtil.EncodeJSConstant( A598TARE_DESCRIPCION)+"\","+"\""+GXUtil.EncodeJSConstant( A593TARE_CLIENTE)+"\","+"\""+GXUtil.EncodeJSConstant( A627TARE_SOLICITADO)+"\","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A609TARE_PRIORIDAD), 1, 0, ".", "")))+"\","+"\""+GXUtil.EncodeJSConstant( A127TARE_EST_REG)+"\","+"\""+GXUtil.EncodeJSConstant( A125TARE_PROYID)+"\","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A123TARE_ESTADO), 10, 0, ".", "")))+"\"");
 			AddString( "]");
 			if ( (pr_default.getStatus(9) == 101) )
 			{
-				AddString( ",")
-				;
-				AddString( "101")
-				;
+				AddString( ",");
+				AddString( "101");
 			}
 			AddString( "]");
 			pr_default.close(9);
