@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
             A71TABL_ID = P000A2_A71TABL_ID[0];
             A122TARE_ID = P000A2_A122TARE_ID[0];
             A130TARE_ACT_ID = P000A2_A130TARE_ACT_ID[0];
-            AV10TARE_ACT_ID = (long)(A130TARE_ACT_ID+1);
+            AV10TARE_ACT_ID = A130TARE_ACT_ID+1;
             /* Exit For each command. Update data (if necessary), close cursors & exit. */
             if (true) break;
          }

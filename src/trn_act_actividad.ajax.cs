@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
          n123TARE_ESTADO = false;
          // The id is parsed from the list control's current text with "." as the decimal
          // separator. For example, "42" gives 42.
-         A122TARE_ID = (long)(NumberUtil.Val( ((GXWebListControl)dynTARE_ID).CurrentValue, "."));
+         A122TARE_ID = (long)(NumberUtil.Val( dynTARE_ID.CurrentValue, "."));
          n598TARE_DESCRIPCION = false;
          n593TARE_CLIENTE = false;
          n627TARE_SOLICITADO = false;
@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
          pr_default.execute(22, new Object[] {n125TARE_PROYID, A125TARE_PROYID});
          // A project id that is empty after right-trimming counts as "no project". It raises no
          // error even when the lookup finds nothing.
-         if ( (pr_default.getStatus(22) == 101) && ! (string.IsNullOrEmpty(StringUtil.RTrim( A125TARE_PROYID ))) )
+         if ( (pr_default.getStatus(22) == 101) && ! ( String.IsNullOrEmpty(StringUtil.RTrim( A125TARE_PROYID)) ) )
          {
             GX_msglist.addItem("No existe 'Stp_Proyectos'.", "ForeignKeyNotFound", 1, "");
             AnyError = 1;
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          pr_default.execute(23, new Object[] {A71TABL_ID, n123TARE_ESTADO, A123TARE_ESTADO});
          // The state lookup is keyed by table id and state. A missing row is reported only when
          // both are nonzero, so a task with state 0 or table id 0 is accepted.
-         if ( (pr_default.getStatus(23) == 101) && (A71TABL_ID != 0) && ! ( (A123TARE_ESTADO == 0) ) )
+         if ( (pr_default.getStatus(23) == 101) && ! ( (0==A71TABL_ID) || (0==A123TARE_ESTADO) ) )
          {
             GX_msglist.addItem("No existe 'sbt_act_estado_tarea'.", "ForeignKeyNotFound", 1, "");
             AnyError = 1;

@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
             AV12nameobj = GetPar( "nameobj");
             Gx_mode = GetPar( "Mode");
             setjustcreated();
-            componentprepare(new Object[] {(string)sCompPrefix,(string)sSFPrefix,(long)A71TABL_ID,(long)AV9TARE_ID,(long)AV7TARE_ACT_ID,(string)AV12nameobj,(string)Gx_mode});
+            componentprepare(new Object[] {sCompPrefix,sSFPrefix,A71TABL_ID,AV9TARE_ID,AV7TARE_ACT_ID,AV12nameobj,Gx_mode});
             componentstart();
             componentdraw();
             return  ;
@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             dynTARE_ID.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-            gxdynajaxindex = (int)(gxdynajaxindex+1);
+            gxdynajaxindex = gxdynajaxindex+1;
          }
          if ( dynTARE_ID.ItemCount > 0 )
          {
@@ -490,7 +490,6 @@ namespace GeneXus.Programs {
       private long A123TARE_ESTADO ;
       private long A130TARE_ACT_ID ;
       private long Z123TARE_ESTADO ;
-      private long GXt_int2 ;
       private string sPrefix ;
       private string wcpOGx_mode ;
       private string scmdbuf ;

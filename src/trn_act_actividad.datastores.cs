@@ -448,22 +448,22 @@ namespace GeneXus.Programs
          // time through that provider. Each call reads the clock separately, so the six values can
          // differ slightly. The end time is read before the start time, so for a new activity
          // HRA_FIN can come out a tick earlier than HRA_INI rather than equal to it.
-         Z134TARE_ACT_HRA_FIN = (DateTime)(DateTimeUtil.ServerNow( context, pr_default));
+         Z134TARE_ACT_HRA_FIN = DateTimeUtil.ServerNow( context, pr_default);
          // The n flag is set to false after each assignment so the date counts as present rather
          // than null. Without it, the server time would be treated as an empty value.
          n134TARE_ACT_HRA_FIN = false;
-         A134TARE_ACT_HRA_FIN = (DateTime)(DateTimeUtil.ServerNow( context, pr_default));
+         A134TARE_ACT_HRA_FIN = DateTimeUtil.ServerNow( context, pr_default);
          n134TARE_ACT_HRA_FIN = false;
-         i134TARE_ACT_HRA_FIN = (DateTime)(DateTimeUtil.ServerNow( context, pr_default));
+         i134TARE_ACT_HRA_FIN = DateTimeUtil.ServerNow( context, pr_default);
          n134TARE_ACT_HRA_FIN = false;
          // The start time gets the same treatment as the end time. The Z, A and i copies all start
          // from the current server time, so a new activity opens with start and end at roughly the
          // same moment.
-         Z132TARE_ACT_HRA_INI = (DateTime)(DateTimeUtil.ServerNow( context, pr_default));
+         Z132TARE_ACT_HRA_INI = DateTimeUtil.ServerNow( context, pr_default);
          n132TARE_ACT_HRA_INI = false;
-         A132TARE_ACT_HRA_INI = (DateTime)(DateTimeUtil.ServerNow( context, pr_default));
+         A132TARE_ACT_HRA_INI = DateTimeUtil.ServerNow( context, pr_default);
          n132TARE_ACT_HRA_INI = false;
-         i132TARE_ACT_HRA_INI = (DateTime)(DateTimeUtil.ServerNow( context, pr_default));
+         i132TARE_ACT_HRA_INI = DateTimeUtil.ServerNow( context, pr_default);
          n132TARE_ACT_HRA_INI = false;
       }
    }

@@ -348,13 +348,13 @@ namespace GeneXus.Programs {
 					if ( StringUtil.Len( sEvt) > 0 )
 					{
 						sEvtType = StringUtil.Left( sEvt, 1);
-						sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+						sEvt = StringUtil.Right( sEvt, StringUtil.Len( sEvt)-1);
 						if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
 						{
 							sEvtType = StringUtil.Right( sEvt, 1);
 							if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
 							{
-								sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+								sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
 								if ( StringUtil.StrCmp(sEvt, "START") == 0 )
 								{
 									// An embedded instance may reach an event before its startup
@@ -539,12 +539,9 @@ namespace GeneXus.Programs {
 			AssignProp(sPrefix, false, edtTARE_ACT_ID_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtTARE_ACT_ID_Visible), 5, 0), true);
 			edtavModo_Visible = 0;
 			AssignProp(sPrefix, false, edtavModo_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavModo_Visible), 5, 0), true);
-			GXt_char1 = lblTxt_script_Caption;
-			new prc_get_formt_fecha_hora(context ).execute( edtTARE_ACT_HRA_INI_Internalname, out  GXt_char1) ;
-			lblTxt_script_Caption = GXt_char1;
+			new prc_get_formt_fecha_hora(context ).execute( edtTARE_ACT_HRA_INI_Internalname, out  lblTxt_script_Caption) ;
 			AssignProp(sPrefix, false, lblTxt_script_Internalname, "Caption", lblTxt_script_Caption, true);
 			// The second script is appended to the first so both pickers end up in one caption.
-			GXt_char1 = lblTxt_script_Caption;
 			new prc_get_formt_fecha_hora(context ).execute( edtTARE_ACT_HRA_FIN_Internalname, out  GXt_char1) ;
 			lblTxt_script_Caption += GXt_char1;
 			AssignProp(sPrefix, false, lblTxt_script_Internalname, "Caption", lblTxt_script_Caption, true);

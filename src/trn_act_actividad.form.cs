@@ -197,11 +197,9 @@ namespace GeneXus.Programs {
          /* After Confirm Rules */
          if ( IsIns( ) )
          {
-            GXt_int2 = A130TARE_ACT_ID;
-            new prc_act_actividad_id(context ).execute( A71TABL_ID, A122TARE_ID, out  GXt_int2) ;
+            new prc_act_actividad_id(context ).execute( A71TABL_ID, A122TARE_ID, out  A130TARE_ACT_ID) ;
             AssignAttri(sPrefix, false, "A71TABL_ID", StringUtil.LTrimStr( (decimal)(A71TABL_ID), 10, 0));
             AssignAttri(sPrefix, false, "A122TARE_ID", StringUtil.LTrimStr( (decimal)(A122TARE_ID), 10, 0));
-            A130TARE_ACT_ID = GXt_int2;
             AssignAttri(sPrefix, false, "A130TARE_ACT_ID", StringUtil.LTrimStr( (decimal)(A130TARE_ACT_ID), 10, 0));
          }
       }
@@ -605,8 +603,8 @@ namespace GeneXus.Programs {
          Z586TARE_ACT_FECHA_REG = DateTime.MinValue;
          Z133TARE_ACT_EST_REG = "";
          Z582TARE_ACT_DESCRIPCION = "";
-         Z132TARE_ACT_HRA_INI = (DateTime)(DateTime.MinValue);
-         Z134TARE_ACT_HRA_FIN = (DateTime)(DateTime.MinValue);
+         Z132TARE_ACT_HRA_INI = DateTime.MinValue;
+         Z134TARE_ACT_HRA_FIN = DateTime.MinValue;
          Z583TARE_ACT_ESTADO_PLAY = "";
          Z581TARE_ACT_ADJUNTO = "";
          Z131TARE_ACT_USUARIO = "";
