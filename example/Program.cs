@@ -8,7 +8,6 @@ using GeneXus.Programs;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Data.Sqlite;
-using Microsoft.Extensions.Configuration;
 
 WebApplication app = WebApplication.Create( args );
 GxSettings.DatabaseFile = app.Configuration["Database"] ?? "backend.db";

@@ -1,4 +1,3 @@
-using System;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Procedure;

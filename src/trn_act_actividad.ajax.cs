@@ -1,12 +1,6 @@
 using System;
-using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class trn_act_actividad : GXWebComponent
    {

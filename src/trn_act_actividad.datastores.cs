@@ -1,18 +1,7 @@
-using Microsoft.AspNetCore.Http;
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Programs;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus;
-using GeneXus.XML;
-using GeneXus.XSD;
-using GeneXus.Application;
-using GeneXus.Search;
-using GxClasses.Web;
 namespace GeneXus.Programs
 {
    public partial class trn_act_actividad : GXWebComponent

@@ -1,16 +1,7 @@
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using System;
-using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
 	public partial class trn_act_actividad : GXWebComponent {

@@ -1,16 +1,7 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GxClasses.Helpers;
-using GxClasses.Web.Middleware;
 namespace GeneXus.Programs {
    /// <summary>
    /// trn_act_actividad

@@ -1,13 +1,6 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
    public partial class trn_act_actividad : GXWebComponent

@@ -1,11 +1,7 @@
-using GeneXus;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System;
-using System.Security;
-using System.Security.Cryptography;
 using System.Web;
-using System.ComponentModel.DataAnnotations;
 
 namespace GeneXus.Programs
 {
